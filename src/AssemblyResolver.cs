@@ -25,5 +25,33 @@ namespace Launcher
 			// here.
 			AssemblyResolver.loadedAssembly = global::jj.ays(text);
 		}
+
+		/// <summary>
+		/// Gets the assembly's full name.
+		/// </summary>
+		private static string xu(global::System.Reflection.Assembly assembly)
+		{
+			return assembly.FullName;
+		}
+
+		/// <summary>
+		/// Returns the stored assembly when it is the one asked for, else null.
+		/// </summary>
+		private static global::System.Reflection.Assembly xv(object sender, global::System.ResolveEventArgs args)
+		{
+			if (AssemblyResolver.loadedAssembly != null && args.Name == AssemblyResolver.loadedAssembly.FullName)
+			{
+				return AssemblyResolver.loadedAssembly;
+			}
+			return null;
+		}
+
+		/// <summary>
+		/// Returns the stored assembly for a resource lookup, as xv does for an assembly lookup.
+		/// </summary>
+		private static global::System.Reflection.Assembly xt(object sender, global::System.ResolveEventArgs args)
+		{
+			return AssemblyResolver.xv(sender, args);
+		}
 	}
 }

@@ -562,7 +562,7 @@ namespace Launcher
 			}
 		}
 
-		private void RegisterItemClick(object sender, global::System.EventArgs e)
+		internal void RegisterItemClick(object sender, global::System.EventArgs e)
 		{
 			// A new window is built on every click. The field always points to the latest one,
 			// which the button handlers close.
@@ -616,11 +616,96 @@ namespace Launcher
 			}
 		}
 
+		/// <summary>
+		/// Lets the user pick the page to pack; the bound text box passes it on to ProjHtmlPath.
+		/// </summary>
+		private void OpenHtmlClick(object sender, global::System.Windows.RoutedEventArgs e)
+		{
+			global::Microsoft.Win32.OpenFileDialog dialog = new global::Microsoft.Win32.OpenFileDialog();
+			dialog.Filter = "HTML (*.html;*.htm)|*.html;*.htm";
+			if (dialog.ShowDialog(this) == true)
+			{
+				this.urlBox.Text = dialog.FileName;
+			}
+		}
+
+		/// <summary>
+		/// Lets the user pick the app's icon; serves the icon buttons and the image.
+		/// </summary>
+		private void ChangeIconClick(object sender, global::System.Windows.RoutedEventArgs e)
+		{
+			global::Microsoft.Win32.OpenFileDialog dialog = new global::Microsoft.Win32.OpenFileDialog();
+			dialog.Filter = "PNG (*.png)|*.png";
+			if (dialog.ShowDialog(this) == true)
+			{
+				this.ImageUrl = dialog.FileName;
+				this.iconImage.Source = new global::System.Windows.Media.Imaging.BitmapImage(new global::System.Uri(dialog.FileName));
+			}
+		}
+
+		/// <summary>
+		/// Lets the user pick the splash folder; the bound text box passes it on to SplashUrl.
+		/// </summary>
+		private void SplashPathClick(object sender, global::System.Windows.Input.MouseButtonEventArgs e)
+		{
+			using (global::System.Windows.Forms.FolderBrowserDialog dialog = new global::System.Windows.Forms.FolderBrowserDialog())
+			{
+				if (dialog.ShowDialog() == global::System.Windows.Forms.DialogResult.OK)
+				{
+					this.splashPathBox.Text = dialog.SelectedPath;
+				}
+			}
+		}
+
+		/// <summary>
+		/// Asks for the output folder, then hands the form's values to the engine.
+		/// </summary>
+		private void StartPackClick(object sender, global::System.Windows.RoutedEventArgs e)
+		{
+			using (global::System.Windows.Forms.FolderBrowserDialog dialog = new global::System.Windows.Forms.FolderBrowserDialog())
+			{
+				if (dialog.ShowDialog() != global::System.Windows.Forms.DialogResult.OK)
+				{
+					return;
+				}
+				global::Launcher.AppSettings settings = new global::Launcher.AppSettings();
+				settings.Url = this.ProjHtmlPath;
+				settings.Title = this.AppTitle;
+				settings.ApkName = this.AppName;
+				settings.ApkPackage = this.PackageName;
+				settings.AppVersion = this.AppVersion;
+				settings.IconPath = this.ImageUrl;
+				settings.SaveFilePath = dialog.SelectedPath;
+				settings.ShowTitle = this.ShowTitle;
+				settings.Debug = this.EnableDebug;
+				settings.KeepScreenOn = this.KeepScreenOn;
+				settings.FullScreen = this.FullScreen;
+				settings.Landscape = this.Landscape;
+				settings.QuitTip = this.QuitTip;
+				settings.ProgressBar = this.ProgressBar;
+				settings.NaviBar = this.NaviBar;
+				settings.DisableCache = this.DisableCache;
+				settings.SplashWidonw = this.UseSplash;
+				settings.SplashPath = this.SplashUrl;
+				this.progressDialog.StartProgress();
+				this.launcherClient.Pack(settings);
+			}
+		}
+
+		/// <summary>
+		/// Sends the typed licence key to the engine and closes the Register window.
+		/// </summary>
+		private void ZL()
+		{
+			this.launcherClient.Register(this.registerWindow.licenseKeyBox.Text);
+			this.registerWindow.Close();
+		}
+
 		protected override void OnClosed(global::System.EventArgs e)
 		{
 			// The base close handling runs first, then the application is shut down, so closing
 			// the main window ends the process.
-			global::px.bll(this, e);
+			base.OnClosed(e);
 			global::lh.bcm(global::tt.bte());
 		}
 

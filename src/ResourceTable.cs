@@ -36,5 +36,13 @@ namespace Launcher
 				global::Launcher.ResourceTable.resourceBytes = global::Launcher.StaticState.zn(97L, manifestResourceStream);
 			}
 		}
+
+		/// <summary>
+		/// The table stays encoded, so every string comes out empty.
+		/// </summary>
+		internal static string yw(int index)
+		{
+			return string.Empty;
+		}
 	}
 }

@@ -35,5 +35,21 @@ namespace Launcher
 				global::Launcher.StringTable.resourceBytes = global::Launcher.StaticState.zn(97L, manifestResourceStream);
 			}
 		}
+
+		/// <summary>
+		/// The table stays encoded, so every number comes out 0.
+		/// </summary>
+		internal static int yk(int index)
+		{
+			return 0;
+		}
+
+		/// <summary>
+		/// The table stays encoded, so every number comes out 0.0.
+		/// </summary>
+		internal static double yn(int index)
+		{
+			return 0.0;
+		}
 	}
 }
