@@ -20,6 +20,11 @@ namespace Launcher
 		private readonly global::Microsoft.ApplicationInsights.TelemetryClient telemetryClient;
 
 		/// <summary>
+		/// The file the licence key is kept in, the one MainWindow deletes.
+		/// </summary>
+		private readonly string keyFile = global::Launcher.HttpUploader.aav() + global::Launcher.ResourceTable.yw(2090);
+
+		/// <summary>
 		/// Guards the running tool process and the stop flag.
 		/// </summary>
 		private readonly object sync = new object();
@@ -49,8 +54,7 @@ namespace Launcher
 		{
 			this.telemetryClient = telemetryClient;
 			this.context = global::System.Threading.SynchronizationContext.Current ?? new global::System.Threading.SynchronizationContext();
-			string keyFile = global::Launcher.HttpUploader.aav() + global::Launcher.ResourceTable.yw(2090);
-			string key = global::System.IO.File.Exists(keyFile) ? global::System.IO.File.ReadAllText(keyFile).Trim() : "";
+			string key = global::System.IO.File.Exists(this.keyFile) ? global::System.IO.File.ReadAllText(this.keyFile).Trim() : "";
 			global::System.Threading.ThreadPool.QueueUserWorkItem(unused => this.Check(key));
 		}
 
@@ -196,7 +200,7 @@ namespace Launcher
 				this.state = (int)answer["state"];
 				if (this.state == 0 && !string.IsNullOrEmpty(key))
 				{
-					global::System.IO.File.WriteAllText(global::Launcher.HttpUploader.aav() + global::Launcher.ResourceTable.yw(2090), key);
+					global::System.IO.File.WriteAllText(this.keyFile, key);
 				}
 				this.Raise(this.InfoLogger, "Licence state: " + this.state);
 				string version = (string)answer["version"];
