@@ -53,6 +53,11 @@ namespace Launcher
 
 		private string appTitle;
 
+		/// <summary>
+		/// The window title before a registration suffix is added.
+		/// </summary>
+		private string baseTitle;
+
 		private string splashUrl;
 
 		private static string DefaultImageUrl;
@@ -918,25 +923,28 @@ namespace Launcher
 
 		/// <summary>
 		/// The state value 0 and any other value set opposite layouts. The suffix is added to the
-		/// current title each time this runs.
+		/// title the window had before the first run.
 		/// </summary>
 		private void ApplyRegistrationState()
 		{
+			this.baseTitle = this.baseTitle ?? global::pq.bkx(this);
 			if ((int)global::qk.bmn(this.launcherClient) == 0)
 			{
-				global::qe.blz(this, global::eg.aou(global::pq.bkx(this), global::Launcher.ResourceTable.yw(4848)));
+				global::qe.blz(this, global::eg.aou(this.baseTitle, global::Launcher.ResourceTable.yw(4848)));
 				global::qd.blx(this.nameBox, global::Launcher.StringTable.yk(772) != 0);
 				global::qd.blx(this.pathBox, global::Launcher.StringTable.yk(776) != 0);
 				global::qd.blx(this.iconImage, global::Launcher.StringTable.yk(780) != 0);
 			}
 			else
 			{
-				global::qe.blz(this, global::eg.aou(global::pq.bkx(this), global::Launcher.ResourceTable.yw(4861)));
+				global::qe.blz(this, global::eg.aou(this.baseTitle, global::Launcher.ResourceTable.yw(4861)));
 				global::pl.bkl(this.nameBox, global::Launcher.StringTable.yk(784) != 0);
 				global::pl.bkl(this.pathBox, global::Launcher.StringTable.yk(788) != 0);
-				// Handlers are cached in a static field, so the same delegate is attached. The
-				// method does not guard against attaching it more than once.
-				global::pk.bkj(this.pathBox, MainWindow.Handlers.splashClickHandler ?? (MainWindow.Handlers.splashClickHandler = new global::System.Windows.Input.MouseButtonEventHandler(MainWindow.Handlers.Instance.OnPathBoxClick)));
+				// Handlers are cached in a static field, so the same delegate is detached and then
+				// attached once.
+				global::System.Windows.Input.MouseButtonEventHandler pathBoxClick = MainWindow.Handlers.splashClickHandler ?? (MainWindow.Handlers.splashClickHandler = new global::System.Windows.Input.MouseButtonEventHandler(MainWindow.Handlers.Instance.OnPathBoxClick));
+				this.pathBox.PreviewMouseLeftButtonDown -= pathBoxClick;
+				global::pk.bkj(this.pathBox, pathBoxClick);
 				global::qd.blx(this.iconImage, global::Launcher.StringTable.yk(792) != 0);
 			}
 			global::dw.aoa(this.contentPanel, (global::System.Windows.Visibility)global::Launcher.StringTable.yk(796));
