@@ -35,7 +35,7 @@ namespace Launcher
 		private global::System.Diagnostics.Process process;
 
 		/// <summary>
-		/// Set by xa; a job that sees it starts no further tool.
+		/// Set by Stop; a job that sees it starts no further tool.
 		/// </summary>
 		private bool stopped;
 
@@ -86,22 +86,22 @@ namespace Launcher
 		/// <summary>
 		/// Raised when a pack job starts.
 		/// </summary>
-		public event global::System.EventHandler Finished;
+		public event global::System.EventHandler PackStarted;
 
 		/// <summary>
 		/// Raised with <see cref="ProgressEventArgs" /> at each step of a pack job.
 		/// </summary>
-		public event global::System.EventHandler Started;
+		public event global::System.EventHandler ProgressChanged;
 
 		/// <summary>
 		/// Raised with <see cref="ErrorMessageEventArgs" /> when a step of a pack job fails.
 		/// </summary>
-		public event global::System.EventHandler Progress;
+		public event global::System.EventHandler PackFailed;
 
 		/// <summary>
 		/// Raised with <see cref="ApkPathEventArgs" /> when the APK is written.
 		/// </summary>
-		public event global::System.EventHandler Failed;
+		public event global::System.EventHandler ApkReady;
 
 		/// <summary>
 		/// Raised when a pack job ends, whatever the outcome.
@@ -164,7 +164,7 @@ namespace Launcher
 		/// <summary>
 		/// Stops a running pack job: the running tool is killed and no further tool starts.
 		/// </summary>
-		public void xa()
+		public void Stop()
 		{
 			lock (this.sync)
 			{
@@ -225,11 +225,11 @@ namespace Launcher
 		/// </summary>
 		private void Build(global::Launcher.AppSettings settings)
 		{
-			this.Raise(this.Finished, global::System.EventArgs.Empty);
+			this.Raise(this.PackStarted, global::System.EventArgs.Empty);
 			string work = global::System.IO.Path.Combine(global::System.IO.Path.GetTempPath(), global::System.IO.Path.GetRandomFileName());
 			try
 			{
-				this.Raise(this.Started, new global::Launcher.ProgressEventArgs("Copying the template", 10));
+				this.Raise(this.ProgressChanged, new global::Launcher.ProgressEventArgs("Copying the template", 10));
 				global::Launcher.LauncherClient.CopyFolder(global::Launcher.HttpUploader.aav() + "template", work);
 				string manifestPath = global::System.IO.Path.Combine(work, "AndroidManifest.xml");
 				global::System.Xml.Linq.XDocument manifest = global::System.Xml.Linq.XDocument.Load(manifestPath);
@@ -253,7 +253,7 @@ namespace Launcher
 				{
 					global::System.IO.File.Copy(settings.IconPath, global::System.IO.Path.Combine(work, "res", "drawable", "icon.png"), true);
 				}
-				this.Raise(this.Started, new global::Launcher.ProgressEventArgs("Copying the page", 30));
+				this.Raise(this.ProgressChanged, new global::Launcher.ProgressEventArgs("Copying the page", 30));
 				string page;
 				global::System.Uri address;
 				if (global::System.IO.File.Exists(settings.Url))
@@ -277,11 +277,11 @@ namespace Launcher
 				config["Url"] = page;
 				global::System.IO.Directory.CreateDirectory(global::System.IO.Path.Combine(work, "assets"));
 				global::System.IO.File.WriteAllText(global::System.IO.Path.Combine(work, "assets", "config.json"), config.ToString());
-				this.Raise(this.Started, new global::Launcher.ProgressEventArgs("Building the package", 50));
+				this.Raise(this.ProgressChanged, new global::Launcher.ProgressEventArgs("Building the package", 50));
 				string unsigned = global::System.IO.Path.Combine(work, "dist", "unsigned.apk");
 				string apktool = global::System.IO.Path.Combine(global::Launcher.HttpUploader.aav(), global::System.Configuration.ConfigurationManager.AppSettings["ApktoolPath"]);
 				this.RunTool("java", "-cp \"" + apktool + "*\" brut.apktool.Main b \"" + work + "\" -o \"" + unsigned + "\"");
-				this.Raise(this.Started, new global::Launcher.ProgressEventArgs("Signing the package", 80));
+				this.Raise(this.ProgressChanged, new global::Launcher.ProgressEventArgs("Signing the package", 80));
 				string keystore = global::Launcher.HttpUploader.aav() + "Launcher.keystore";
 				if (!global::System.IO.File.Exists(keystore))
 				{
@@ -291,14 +291,14 @@ namespace Launcher
 				this.RunTool("jarsigner", "-keystore \"" + keystore + "\" -storepass " + global::Launcher.LauncherClient.KeystorePassword + " -signedjar \"" + output + "\" \"" + unsigned + "\" launcher");
 				this.apkPath = output;
 				this.telemetryClient.TrackEvent("ApkPacked");
-				this.Raise(this.Started, new global::Launcher.ProgressEventArgs("Done", 100));
-				this.Raise(this.Failed, new global::Launcher.ApkPathEventArgs(output));
+				this.Raise(this.ProgressChanged, new global::Launcher.ProgressEventArgs("Done", 100));
+				this.Raise(this.ApkReady, new global::Launcher.ApkPathEventArgs(output));
 			}
 			catch (global::System.Exception exception)
 			{
 				if (!this.stopped)
 				{
-					this.Raise(this.Progress, new global::Launcher.ErrorMessageEventArgs(exception.Message));
+					this.Raise(this.PackFailed, new global::Launcher.ErrorMessageEventArgs(exception.Message));
 				}
 			}
 			finally

@@ -372,41 +372,39 @@ namespace Launcher
 		}
 
 		/// <summary>
-		/// The close is cancelled or allowed based on a table value, and the running job is stopped
-		/// through xa.
+		/// The close is cancelled or allowed based on a table value, and the running job is
+		/// stopped.
 		/// </summary>
 		private void OnProgressBarDialogClosing(object sender, global::System.ComponentModel.CancelEventArgs e)
 		{
 			global::mx.bfp(e, global::Launcher.StringTable.yk(632) != 0);
 			// Assumes launcherClient already exists. Closing the dialog before
 			// InitializeLauncherClient runs would throw.
-			this.launcherClient.xa();
+			this.launcherClient.Stop();
 		}
 
 		/// <summary>
-		/// Each event is hooked up to a handler whose name does not match the event. Check what
-		/// each event carries before swapping handlers.
+		/// Creates the engine and hooks its events up to this window's handlers.
 		/// </summary>
 		private void InitializeLauncherClient()
 		{
 			this.launcherClient = new global::Launcher.LauncherClient(this.telemetryClient);
 			this.launcherClient.InfoLogger += new global::Launcher.LauncherClient.LogHandler(this.OnInfoLogged);
 			this.launcherClient.ErrorLogger += new global::Launcher.LauncherClient.LogHandler(this.OnErrorLogged);
-			this.launcherClient.Finished += new global::System.EventHandler((object barSender, global::System.EventArgs barEvent) =>
+			this.launcherClient.PackStarted += new global::System.EventHandler((object sender, global::System.EventArgs e) =>
 			{
 				global::qv.bni(this.progressDialog, this);
 				global::pi.bkf(this.progressDialog);
 				global::ee.aoq(this.progressDialog.statusText, global::Launcher.ResourceTable.yw(4322));
 			});
-			// Progress events are treated as ErrorMessageEventArgs. Any other argument type will
-			// throw on the cast.
-			this.launcherClient.Progress += new global::System.EventHandler(this.OnErrorReported);
-			this.launcherClient.Started += new global::System.EventHandler((object barSender, global::System.EventArgs barEvent) =>
+			// PackFailed events carry ErrorMessageEventArgs.
+			this.launcherClient.PackFailed += new global::System.EventHandler(this.OnErrorReported);
+			this.launcherClient.ProgressChanged += new global::System.EventHandler((object sender, global::System.EventArgs e) =>
 			{
-				// Started events are cast to ProgressEventArgs. The bar changes only when a
+				// ProgressChanged events carry ProgressEventArgs. The bar changes only when a
 				// percentage is present, and the text only when the message is not null.
-				string message = global::pm.bkn((global::Launcher.ProgressEventArgs)barEvent);
-				int? percentage = global::qc.blv((global::Launcher.ProgressEventArgs)barEvent);
+				string message = global::pm.bkn((global::Launcher.ProgressEventArgs)e);
+				int? percentage = global::qc.blv((global::Launcher.ProgressEventArgs)e);
 				if (global::pv.blh(ref percentage))
 				{
 					global::hx.avy(this.progressDialog.progressIndicator, global::pj.bkh(ref percentage));
@@ -416,9 +414,9 @@ namespace Launcher
 					global::ee.aoq(this.progressDialog.statusText, message);
 				}
 			});
-			// Failed events go to the success path, which reads the package path from the client.
-			this.launcherClient.Failed += new global::System.EventHandler(this.OnApkReady);
-			this.launcherClient.Completed += new global::System.EventHandler((object barSender, global::System.EventArgs barEvent) =>
+			// The success path reads the package path from the client.
+			this.launcherClient.ApkReady += new global::System.EventHandler(this.OnApkReady);
+			this.launcherClient.Completed += new global::System.EventHandler((object sender, global::System.EventArgs e) =>
 			{
 				// Marshalled through the application dispatcher, because the event may be raised
 				// from a background thread.
@@ -426,8 +424,8 @@ namespace Launcher
 			});
 			// The static delegate is cached on first use, so later windows reuse the same instance
 			// instead of adding a new one each time.
-			this.launcherClient.Cancelled += MainWindow.Handlers.workflowCompletedHandler ?? (MainWindow.Handlers.workflowCompletedHandler = new global::System.EventHandler(MainWindow.Handlers.Instance.OnUpdateAvailable));
-			this.launcherClient.Changed += MainWindow.Handlers.workflowClosedHandler ?? (MainWindow.Handlers.workflowClosedHandler = new global::System.EventHandler(MainWindow.Handlers.Instance.OnHomePageRequested));
+			this.launcherClient.Cancelled += MainWindow.Handlers.updateAvailableHandler ?? (MainWindow.Handlers.updateAvailableHandler = new global::System.EventHandler(MainWindow.Handlers.Instance.OnUpdateAvailable));
+			this.launcherClient.Changed += MainWindow.Handlers.homePageRequestedHandler ?? (MainWindow.Handlers.homePageRequestedHandler = new global::System.EventHandler(MainWindow.Handlers.Instance.OnHomePageRequested));
 		}
 
 		/// <summary>
@@ -851,16 +849,16 @@ namespace Launcher
 			}
 		}
 
-		private void OnErrorReported(object barSender, global::System.EventArgs barEvent)
+		private void OnErrorReported(object sender, global::System.EventArgs e)
 		{
 			// Progress is hidden on the UI thread before the error is handled, so the dialog never
 			// stays open behind the message.
 			global::gz.aue(global::tw.btl(global::tt.bte()), new global::System.Action(this.HideProgressAfterError));
-			string error = global::ue.bub((global::Launcher.ErrorMessageEventArgs)barEvent);
+			string error = global::ue.bub((global::Launcher.ErrorMessageEventArgs)e);
 			if (!this.HandleKnownError(error))
 			{
 				// The running job is stopped before the text is extended and reported.
-				this.launcherClient.xa();
+				this.launcherClient.Stop();
 				// Adds a hint to the text when it contains certain table strings. Both checks can
 				// apply, and their results add up.
 				if (global::se.bqb(error, global::Launcher.ResourceTable.yw(4355)))
@@ -886,7 +884,7 @@ namespace Launcher
 			global::dw.aoa(this.contentPanel, (global::System.Windows.Visibility)global::Launcher.StringTable.yk(752));
 		}
 
-		private void OnApkReady(object barSender, global::System.EventArgs barEvent)
+		private void OnApkReady(object sender, global::System.EventArgs e)
 		{
 			global::gz.aue(global::tw.btl(global::tt.bte()), new global::System.Action(this.HideProgressAfterSuccess));
 			// Offers the follow-up action only when the check on the client's package path passes.
@@ -993,9 +991,9 @@ namespace Launcher
 				global::Launcher.InstanceHolder28.alj(global::Launcher.ResourceTable.yw(8325));
 			}
 
-			public static global::System.EventHandler workflowCompletedHandler;
+			public static global::System.EventHandler updateAvailableHandler;
 
-			public static global::System.EventHandler workflowClosedHandler;
+			public static global::System.EventHandler homePageRequestedHandler;
 
 			public static global::System.Action exitAction;
 

@@ -53,10 +53,10 @@ namespace Launcher.Tests
 		internal global::System.Threading.ManualResetEventSlim Record(global::Launcher.LauncherClient client)
 		{
 			global::System.Threading.ManualResetEventSlim completed = new global::System.Threading.ManualResetEventSlim();
-			client.Finished += (sender, e) => this.Events.Enqueue("Finished");
-			client.Started += (sender, e) => this.Events.Enqueue("Started " + ((global::Launcher.ProgressEventArgs)e).Percentage);
-			client.Progress += (sender, e) => this.Events.Enqueue("Progress " + ((global::Launcher.ErrorMessageEventArgs)e).ErrorMessage);
-			client.Failed += (sender, e) => this.Events.Enqueue("Failed " + ((global::Launcher.ApkPathEventArgs)e).ApkPath);
+			client.PackStarted += (sender, e) => this.Events.Enqueue("PackStarted");
+			client.ProgressChanged += (sender, e) => this.Events.Enqueue("ProgressChanged " + ((global::Launcher.ProgressEventArgs)e).Percentage);
+			client.PackFailed += (sender, e) => this.Events.Enqueue("PackFailed " + ((global::Launcher.ErrorMessageEventArgs)e).ErrorMessage);
+			client.ApkReady += (sender, e) => this.Events.Enqueue("ApkReady " + ((global::Launcher.ApkPathEventArgs)e).ApkPath);
 			client.Completed += (sender, e) =>
 			{
 				this.Events.Enqueue("Completed");

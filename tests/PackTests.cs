@@ -46,7 +46,7 @@ namespace Launcher.Tests
 			this.settings.IconPath = this.Path("splash", "splash.png");
 			string[] events = this.Pack();
 			string apk = this.Path("out", "Demo.apk");
-			global::Xunit.Assert.Equal(new[] { "Finished", "Started 10", "Started 30", "Started 50", "Started 80", "Started 100", "Failed " + apk, "Completed" }, events);
+			global::Xunit.Assert.Equal(new[] { "PackStarted", "ProgressChanged 10", "ProgressChanged 30", "ProgressChanged 50", "ProgressChanged 80", "ProgressChanged 100", "ApkReady " + apk, "Completed" }, events);
 			global::Xunit.Assert.Equal(apk, this.client.ApkPath);
 			using (global::System.IO.Compression.ZipArchive zip = global::System.IO.Compression.ZipFile.OpenRead(apk))
 			{
@@ -72,8 +72,8 @@ namespace Launcher.Tests
 		{
 			this.settings.Url = this.Path("project", "missing.html");
 			string[] events = this.Pack();
-			global::Xunit.Assert.Equal("Finished", events[0]);
-			global::Xunit.Assert.StartsWith("Progress ", events[events.Length - 2]);
+			global::Xunit.Assert.Equal("PackStarted", events[0]);
+			global::Xunit.Assert.StartsWith("PackFailed ", events[events.Length - 2]);
 			global::Xunit.Assert.Contains("missing.html", events[events.Length - 2]);
 			global::Xunit.Assert.Equal("Completed", events[events.Length - 1]);
 			global::Xunit.Assert.Empty(global::System.IO.Directory.GetFiles(this.Path("out")));
@@ -85,7 +85,7 @@ namespace Launcher.Tests
 			this.settings.IconPath = this.Path("project", "index.html");
 			string[] events = this.Pack();
 			global::Xunit.Assert.Contains("icon.png", events[events.Length - 2]);
-			global::Xunit.Assert.StartsWith("Progress ", events[events.Length - 2]);
+			global::Xunit.Assert.StartsWith("PackFailed ", events[events.Length - 2]);
 			global::Xunit.Assert.Empty(global::System.IO.Directory.GetFiles(this.Path("out")));
 		}
 
@@ -93,7 +93,7 @@ namespace Launcher.Tests
 		public void StopKillsTheRunningTool()
 		{
 			global::System.Threading.ManualResetEventSlim building = new global::System.Threading.ManualResetEventSlim();
-			this.client.Started += (sender, e) =>
+			this.client.ProgressChanged += (sender, e) =>
 			{
 				if (((global::Launcher.ProgressEventArgs)e).Percentage == 50)
 				{
@@ -104,10 +104,10 @@ namespace Launcher.Tests
 			this.client.Pack(this.settings);
 			global::Xunit.Assert.True(building.Wait(60000));
 			global::System.Threading.Thread.Sleep(100);
-			this.client.xa();
+			this.client.Stop();
 			global::Xunit.Assert.True(completed.Wait(60000));
 			global::Xunit.Assert.Equal("Completed", global::System.Linq.Enumerable.Last(this.harness.Events));
-			global::Xunit.Assert.DoesNotContain(this.harness.Events, name => name.StartsWith("Failed") || name.StartsWith("Progress"));
+			global::Xunit.Assert.DoesNotContain(this.harness.Events, name => name.StartsWith("ApkReady") || name.StartsWith("PackFailed"));
 			global::Xunit.Assert.Empty(global::System.IO.Directory.GetFiles(this.Path("out")));
 		}
 
