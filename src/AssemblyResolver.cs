@@ -17,27 +17,17 @@ namespace Launcher
 		{
 			// Both resolve handlers are attached before any lookup below, so loads triggered by
 			// the following lines can already reach them.
-			global::ii.awr(global::rj.boj(), new global::System.ResolveEventHandler(AssemblyResolver.xv));
-			global::ki.baq(global::rj.boj(), new global::System.ResolveEventHandler(AssemblyResolver.xt));
-			global::System.Reflection.Assembly executingAssembly = global::du.anw();
-			string text = AssemblyResolver.xu(executingAssembly);
+			global::System.AppDomain.CurrentDomain.AssemblyResolve += new global::System.ResolveEventHandler(AssemblyResolver.ResolveAssembly);
+			global::System.AppDomain.CurrentDomain.ResourceResolve += new global::System.ResolveEventHandler(AssemblyResolver.ResolveResource);
 			// The name derived from the executing assembly decides which assembly gets stored
 			// here.
-			AssemblyResolver.loadedAssembly = global::jj.ays(text);
-		}
-
-		/// <summary>
-		/// Gets the assembly's full name.
-		/// </summary>
-		private static string xu(global::System.Reflection.Assembly assembly)
-		{
-			return assembly.FullName;
+			AssemblyResolver.loadedAssembly = global::System.Reflection.Assembly.Load(global::System.Reflection.Assembly.GetExecutingAssembly().FullName);
 		}
 
 		/// <summary>
 		/// Returns the stored assembly when it is the one asked for, else null.
 		/// </summary>
-		private static global::System.Reflection.Assembly xv(object sender, global::System.ResolveEventArgs args)
+		private static global::System.Reflection.Assembly ResolveAssembly(object sender, global::System.ResolveEventArgs args)
 		{
 			if (AssemblyResolver.loadedAssembly != null && args.Name == AssemblyResolver.loadedAssembly.FullName)
 			{
@@ -47,11 +37,12 @@ namespace Launcher
 		}
 
 		/// <summary>
-		/// Returns the stored assembly for a resource lookup, as xv does for an assembly lookup.
+		/// Returns the stored assembly for a resource lookup, as ResolveAssembly does for an
+		/// assembly lookup.
 		/// </summary>
-		private static global::System.Reflection.Assembly xt(object sender, global::System.ResolveEventArgs args)
+		private static global::System.Reflection.Assembly ResolveResource(object sender, global::System.ResolveEventArgs args)
 		{
-			return AssemblyResolver.xv(sender, args);
+			return AssemblyResolver.ResolveAssembly(sender, args);
 		}
 	}
 }

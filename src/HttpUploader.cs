@@ -29,7 +29,7 @@ namespace Launcher
 		/// <summary>
 		/// Tells whether a folder's path holds a space or a non-ASCII character, which the Java tools cannot take.
 		/// </summary>
-		internal static bool aaz(string folder)
+		internal static bool HasUnsupportedCharacters(string folder)
 		{
 			foreach (char character in folder)
 			{

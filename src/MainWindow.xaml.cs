@@ -157,7 +157,7 @@ namespace Launcher
 			global::ge.asn(this.progressDialog, new global::System.ComponentModel.CancelEventHandler(this.OnProgressBarDialogClosing));
 			// The startup check exits on a match, but the constructor keeps running until the
 			// queued exit is processed.
-			if (global::Launcher.HttpUploader.aaz(global::io.axb(global::fq.arm(global::du.anw()))))
+			if (global::Launcher.HttpUploader.HasUnsupportedCharacters(global::io.axb(global::fq.arm(global::du.anw()))))
 			{
 				global::Launcher.InstanceHolder28.alj(global::Launcher.ResourceTable.yw(5121));
 				MainWindow.ExitApplication();

@@ -59,9 +59,9 @@ namespace Launcher.Tests
 		[global::Xunit.Fact]
 		public void FolderWithSpaceOrNonAsciiIsRefused()
 		{
-			global::Xunit.Assert.True(global::Launcher.HttpUploader.aaz("C:\\Program Files\\Launcher"));
-			global::Xunit.Assert.True(global::Launcher.HttpUploader.aaz("C:\\Programme\\Übung"));
-			global::Xunit.Assert.False(global::Launcher.HttpUploader.aaz("C:\\Tools\\Launcher"));
+			global::Xunit.Assert.True(global::Launcher.HttpUploader.HasUnsupportedCharacters("C:\\Program Files\\Launcher"));
+			global::Xunit.Assert.True(global::Launcher.HttpUploader.HasUnsupportedCharacters("C:\\Programme\\Übung"));
+			global::Xunit.Assert.False(global::Launcher.HttpUploader.HasUnsupportedCharacters("C:\\Tools\\Launcher"));
 		}
 
 		/// <summary>
