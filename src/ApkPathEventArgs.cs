@@ -21,7 +21,7 @@ namespace Launcher
 		public ApkPathEventArgs(string apkPath)
 		{
 			// The value is stored as given, with no check for null or empty.
-			global::ng.bgh(this, apkPath);
+			this.ApkPath = apkPath;
 		}
 
 		/// <summary>

@@ -21,7 +21,7 @@ namespace Launcher
 		public ErrorMessageEventArgs(string errorMessage)
 		{
 			// The argument is stored as given. A null message reaches the handlers unchanged.
-			global::fc.aql(this, errorMessage);
+			this.ErrorMessage = errorMessage;
 		}
 
 		/// <summary>

@@ -29,8 +29,8 @@ namespace Launcher
 		public HomePageEventArgs(string homePageUrl, string message)
 		{
 			// Stored as given. The empty check happens later, when the link is about to be opened.
-			global::jy.azv(this, homePageUrl);
-			global::iz.axx(this, message);
+			this.HomePageUrl = homePageUrl;
+			this.Message = message;
 		}
 
 		/// <summary>

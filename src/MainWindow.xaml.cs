@@ -128,41 +128,41 @@ namespace Launcher
 			// The telemetry client must exist before its key is set below and before it is handed
 			// to LauncherClient.
 			this.telemetryClient = new global::Microsoft.ApplicationInsights.TelemetryClient();
-			global::gq.atk(this, global::Launcher.ResourceTable.yw(4874));
-			global::nk.bgo(this, "");
-			global::fg.aqs(this, global::Launcher.ResourceTable.yw(4963));
-			global::lz.bdu(this, global::Launcher.ResourceTable.yw(4972));
-			global::Launcher.InstanceHolder39.amg(this, global::Launcher.ResourceTable.yw(4983));
-			global::ln.bcx(this.telemetryClient, global::Launcher.ResourceTable.yw(5026));
+			this.ImageUrl = global::Launcher.ResourceTable.yw(4874);
+			this.ProjHtmlPath = "";
+			this.AppName = global::Launcher.ResourceTable.yw(4963);
+			this.AppVersion = global::Launcher.ResourceTable.yw(4972);
+			this.PackageName = global::Launcher.ResourceTable.yw(4983);
+			this.telemetryClient.InstrumentationKey = global::Launcher.ResourceTable.yw(5026);
 			// Each option flag comes from a value in the string table, and any non-zero value
 			// means true.
-			global::eu.apv(this, global::Launcher.StringTable.yk(800) != 0);
-			global::si.bqi(this, global::Launcher.StringTable.yk(804) != 0);
-			global::dk.ane(this, global::Launcher.StringTable.yk(808) != 0);
-			global::lb.bca(this, global::Launcher.StringTable.yk(812) != 0);
-			global::hp.avi(this, global::Launcher.StringTable.yk(816) != 0);
-			global::Launcher.InstanceHolder17.akm(this, global::Launcher.StringTable.yk(820) != 0);
-			global::tx.btn(this, global::Launcher.StringTable.yk(824) != 0);
-			global::hd.aul(this, global::Launcher.StringTable.yk(828) != 0);
-			global::kp.bbd(this, global::Launcher.StringTable.yk(832) != 0);
-			global::oz.bjn(this, global::Launcher.ResourceTable.yw(5099));
-			global::qo.bmu(this, global::Launcher.ResourceTable.yw(5108));
-			global::Launcher.InstanceHolder06.ajn(this);
-			// The window is passed in as both arguments.
-			global::jq.azf(this, this);
+			this.ShowTitle = global::Launcher.StringTable.yk(800) != 0;
+			this.EnableDebug = global::Launcher.StringTable.yk(804) != 0;
+			this.KeepScreenOn = global::Launcher.StringTable.yk(808) != 0;
+			this.FullScreen = global::Launcher.StringTable.yk(812) != 0;
+			this.Landscape = global::Launcher.StringTable.yk(816) != 0;
+			this.QuitTip = global::Launcher.StringTable.yk(820) != 0;
+			this.ProgressBar = global::Launcher.StringTable.yk(824) != 0;
+			this.NaviBar = global::Launcher.StringTable.yk(828) != 0;
+			this.DisableCache = global::Launcher.StringTable.yk(832) != 0;
+			this.AppTitle = global::Launcher.ResourceTable.yw(5099);
+			this.SplashUrl = global::Launcher.ResourceTable.yw(5108);
+			this.InitializeComponent();
+			// The form binds to the window's own properties.
+			this.DataContext = this;
 			this.progressDialog = new global::Launcher.ProgressDialog();
 			// The indicator is set before the closing handler is attached, so the dialog opens in
 			// a known state.
-			global::hx.avy(this.progressDialog.progressIndicator, global::Launcher.StringTable.yn(836));
-			global::ge.asn(this.progressDialog, new global::System.ComponentModel.CancelEventHandler(this.OnProgressBarDialogClosing));
+			this.progressDialog.progressIndicator.Value = global::Launcher.StringTable.yn(836);
+			this.progressDialog.Closing += new global::System.ComponentModel.CancelEventHandler(this.OnProgressBarDialogClosing);
 			// The startup check exits on a match, but the constructor keeps running until the
 			// queued exit is processed.
-			if (global::Launcher.HttpUploader.HasUnsupportedCharacters(global::io.axb(global::fq.arm(global::du.anw()))))
+			if (global::Launcher.HttpUploader.HasUnsupportedCharacters(global::System.IO.Path.GetDirectoryName(global::System.Reflection.Assembly.GetExecutingAssembly().Location)))
 			{
-				global::Launcher.InstanceHolder28.alj(global::Launcher.ResourceTable.yw(5121));
+				global::System.Windows.MessageBox.Show(global::Launcher.ResourceTable.yw(5121));
 				MainWindow.ExitApplication();
 			}
-			global::dw.aoa(this.contentPanel, (global::System.Windows.Visibility)global::Launcher.StringTable.yk(844));
+			this.contentPanel.Visibility = (global::System.Windows.Visibility)global::Launcher.StringTable.yk(844);
 			// Must stay last, since every event it wires depends on the fields set above.
 			this.InitializeLauncherClient();
 		}
@@ -377,7 +377,7 @@ namespace Launcher
 		/// </summary>
 		private void OnProgressBarDialogClosing(object sender, global::System.ComponentModel.CancelEventArgs e)
 		{
-			global::mx.bfp(e, global::Launcher.StringTable.yk(632) != 0);
+			e.Cancel = global::Launcher.StringTable.yk(632) != 0;
 			// Assumes launcherClient already exists. Closing the dialog before
 			// InitializeLauncherClient runs would throw.
 			this.launcherClient.Stop();
@@ -393,9 +393,9 @@ namespace Launcher
 			this.launcherClient.ErrorLogger += new global::Launcher.LauncherClient.LogHandler(this.OnErrorLogged);
 			this.launcherClient.PackStarted += new global::System.EventHandler((object sender, global::System.EventArgs e) =>
 			{
-				global::qv.bni(this.progressDialog, this);
-				global::pi.bkf(this.progressDialog);
-				global::ee.aoq(this.progressDialog.statusText, global::Launcher.ResourceTable.yw(4322));
+				this.progressDialog.Owner = this;
+				this.progressDialog.Show();
+				this.progressDialog.statusText.Text = global::Launcher.ResourceTable.yw(4322);
 			});
 			// PackFailed events carry ErrorMessageEventArgs.
 			this.launcherClient.PackFailed += new global::System.EventHandler(this.OnErrorReported);
@@ -403,15 +403,15 @@ namespace Launcher
 			{
 				// ProgressChanged events carry ProgressEventArgs. The bar changes only when a
 				// percentage is present, and the text only when the message is not null.
-				string message = global::pm.bkn((global::Launcher.ProgressEventArgs)e);
-				int? percentage = global::qc.blv((global::Launcher.ProgressEventArgs)e);
-				if (global::pv.blh(ref percentage))
+				string message = ((global::Launcher.ProgressEventArgs)e).Message;
+				int? percentage = ((global::Launcher.ProgressEventArgs)e).Percentage;
+				if (percentage.HasValue)
 				{
-					global::hx.avy(this.progressDialog.progressIndicator, global::pj.bkh(ref percentage));
+					this.progressDialog.progressIndicator.Value = percentage.Value;
 				}
 				if (message != null)
 				{
-					global::ee.aoq(this.progressDialog.statusText, message);
+					this.progressDialog.statusText.Text = message;
 				}
 			});
 			// The success path reads the package path from the client.
@@ -420,7 +420,7 @@ namespace Launcher
 			{
 				// Marshalled through the application dispatcher, because the event may be raised
 				// from a background thread.
-				global::gz.aue(global::tw.btl(global::tt.bte()), new global::System.Action(this.HideProgressOnComplete));
+				global::System.Windows.Application.Current.Dispatcher.BeginInvoke(new global::System.Action(this.HideProgressOnComplete));
 			});
 			// The static delegate is cached on first use, so later windows reuse the same instance
 			// instead of adding a new one each time.
@@ -509,10 +509,9 @@ namespace Launcher
 		/// </summary>
 		private static void ExitApplication()
 		{
-			global::System.Windows.Threading.Dispatcher dispatcher = global::tw.btl(global::tt.bte());
 			// The cached static Action avoids creating a new delegate on every exit.
 			global::System.Action exit = MainWindow.Handlers.exitAction ?? (MainWindow.Handlers.exitAction = new global::System.Action(MainWindow.Handlers.Instance.Exit));
-			global::gz.aue(dispatcher, exit);
+			global::System.Windows.Application.Current.Dispatcher.BeginInvoke(exit);
 		}
 
 		private void RefreshRegistrationState()
@@ -524,12 +523,12 @@ namespace Launcher
 
 		private void OpenLinkClick(object sender, global::System.Windows.RoutedEventArgs e)
 		{
-			global::eo.apk(global::Launcher.ResourceTable.yw(3397));
+			global::System.Diagnostics.Process.Start(global::Launcher.ResourceTable.yw(3397));
 		}
 
 		private void QuitMenuItemClick(object sender, global::System.EventArgs e)
 		{
-			global::lh.bcm(global::tt.bte());
+			global::System.Windows.Application.Current.Shutdown();
 		}
 
 		/// <summary>
@@ -538,30 +537,30 @@ namespace Launcher
 		/// </summary>
 		private void HelpMenuItemClick(object sender, global::System.Windows.RoutedEventArgs e)
 		{
-			// This call takes only the sender, before the sender is cast to MenuItem.
-			global::lt.bdj(sender);
+			// The sender is written to the debug output before it is cast to MenuItem.
+			global::System.Diagnostics.Debug.WriteLine(sender);
 			// Throws if the sender is not a MenuItem. Only MenuItem targets are wired to this
 			// handler.
-			string header = global::Launcher.InstanceHolder34.alv((global::System.Windows.Controls.MenuItem)sender);
-			if (global::jd.aye(header, global::Launcher.ResourceTable.yw(3563)))
+			string header = ((global::System.Windows.Controls.MenuItem)sender).Header as string;
+			if (header == global::Launcher.ResourceTable.yw(3563))
 			{
-				global::eo.apk(global::Launcher.ResourceTable.yw(3397));
+				global::System.Diagnostics.Process.Start(global::Launcher.ResourceTable.yw(3397));
 			}
-			else if (global::jd.aye(header, global::Launcher.ResourceTable.yw(3580)))
+			else if (header == global::Launcher.ResourceTable.yw(3580))
 			{
-				global::eo.apk(global::Launcher.ResourceTable.yw(3618));
+				global::System.Diagnostics.Process.Start(global::Launcher.ResourceTable.yw(3618));
 			}
-			else if (global::jd.aye(header, global::Launcher.ResourceTable.yw(3589)))
+			else if (header == global::Launcher.ResourceTable.yw(3589))
 			{
-				global::eo.apk(global::Launcher.ResourceTable.yw(3663));
+				global::System.Diagnostics.Process.Start(global::Launcher.ResourceTable.yw(3663));
 			}
-			else if (global::jd.aye(header, global::Launcher.ResourceTable.yw(3600)))
+			else if (header == global::Launcher.ResourceTable.yw(3600))
 			{
-				global::Launcher.InstanceHolder28.alj(global::Launcher.InstanceHolder37.amc(global::Launcher.ResourceTable.yw(3867), global::Launcher.LauncherClient.AppVersion, global::Launcher.ResourceTable.yw(3894)));
+				global::System.Windows.MessageBox.Show(global::Launcher.ResourceTable.yw(3867) + global::Launcher.LauncherClient.AppVersion + global::Launcher.ResourceTable.yw(3894));
 			}
-			else if (global::jd.aye(header, global::Launcher.ResourceTable.yw(3611)))
+			else if (header == global::Launcher.ResourceTable.yw(3611))
 			{
-				global::kc.bac(this, null, global::jn.ayz);
+				this.RegisterItemClick(null, global::System.EventArgs.Empty);
 			}
 		}
 
@@ -709,7 +708,7 @@ namespace Launcher
 			// The base close handling runs first, then the application is shut down, so closing
 			// the main window ends the process.
 			base.OnClosed(e);
-			global::lh.bcm(global::tt.bte());
+			global::System.Windows.Application.Current.Shutdown();
 		}
 
 		[global::System.CodeDom.Compiler.GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
@@ -721,15 +720,15 @@ namespace Launcher
 				return;
 			}
 			this.contentLoaded = global::Launcher.StringTable.yk(732) != 0;
-			global::System.Uri resourceLocator = global::mw.bfn(global::Launcher.ResourceTable.yw(4198), (global::System.UriKind)global::Launcher.StringTable.yk(736));
-			global::gp.ati(this, resourceLocator);
+			global::System.Uri resourceLocator = new global::System.Uri(global::Launcher.ResourceTable.yw(4198), (global::System.UriKind)global::Launcher.StringTable.yk(736));
+			global::System.Windows.Application.LoadComponent(this, resourceLocator);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode]
 		[global::System.CodeDom.Compiler.GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
 		internal global::System.Delegate CreateDelegate(global::System.Type delegateType, string handler)
 		{
-			return global::pr.bkz(delegateType, this, handler);
+			return global::System.Delegate.CreateDelegate(delegateType, this, handler);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode]
@@ -745,40 +744,40 @@ namespace Launcher
 				this.contentPanel = (global::WebHost)target;
 				return;
 			case 1:
-				global::pz.blp((global::System.Windows.Controls.MenuItem)target, new global::System.Windows.RoutedEventHandler(this.OpenHtmlClick));
+				((global::System.Windows.Controls.MenuItem)target).Click += new global::System.Windows.RoutedEventHandler(this.OpenHtmlClick);
 				return;
 			case 2:
-				global::pz.blp((global::System.Windows.Controls.MenuItem)target, new global::System.Windows.RoutedEventHandler(this.QuitMenuItemClick));
+				((global::System.Windows.Controls.MenuItem)target).Click += new global::System.Windows.RoutedEventHandler(this.QuitMenuItemClick);
 				return;
 			case 3:
-				global::pz.blp((global::System.Windows.Controls.MenuItem)target, new global::System.Windows.RoutedEventHandler(this.RegisterItemClick));
+				((global::System.Windows.Controls.MenuItem)target).Click += new global::System.Windows.RoutedEventHandler(this.RegisterItemClick);
 				return;
 			case 4:
 				this.helpMenuItem = (global::System.Windows.Controls.MenuItem)target;
-				global::pz.blp(this.helpMenuItem, new global::System.Windows.RoutedEventHandler(this.HelpMenuItemClick));
+				this.helpMenuItem.Click += new global::System.Windows.RoutedEventHandler(this.HelpMenuItemClick);
 				return;
 			case 5:
 				this.supportMenuItem = (global::System.Windows.Controls.MenuItem)target;
-				global::pz.blp(this.supportMenuItem, new global::System.Windows.RoutedEventHandler(this.HelpMenuItemClick));
+				this.supportMenuItem.Click += new global::System.Windows.RoutedEventHandler(this.HelpMenuItemClick);
 				return;
 			case 6:
 				this.docsMenuItem = (global::System.Windows.Controls.MenuItem)target;
-				global::pz.blp(this.docsMenuItem, new global::System.Windows.RoutedEventHandler(this.HelpMenuItemClick));
+				this.docsMenuItem.Click += new global::System.Windows.RoutedEventHandler(this.HelpMenuItemClick);
 				return;
 			case 7:
 				this.feedbackMenuItem = (global::System.Windows.Controls.MenuItem)target;
-				global::pz.blp(this.feedbackMenuItem, new global::System.Windows.RoutedEventHandler(this.HelpMenuItemClick));
+				this.feedbackMenuItem.Click += new global::System.Windows.RoutedEventHandler(this.HelpMenuItemClick);
 				return;
 			case 8:
 				this.aboutMenuItem = (global::System.Windows.Controls.MenuItem)target;
-				global::pz.blp(this.aboutMenuItem, new global::System.Windows.RoutedEventHandler(this.HelpMenuItemClick));
+				this.aboutMenuItem.Click += new global::System.Windows.RoutedEventHandler(this.HelpMenuItemClick);
 				return;
 			case 9:
 				this.titleBox = (global::System.Windows.Controls.TextBox)target;
 				return;
 			case 10:
 				this.openHtmlButton = (global::System.Windows.Controls.Button)target;
-				global::ne.bgd(this.openHtmlButton, new global::System.Windows.RoutedEventHandler(this.OpenHtmlClick));
+				this.openHtmlButton.Click += new global::System.Windows.RoutedEventHandler(this.OpenHtmlClick);
 				return;
 			case 11:
 				this.nameBox = (global::System.Windows.Controls.TextBox)target;
@@ -792,16 +791,16 @@ namespace Launcher
 			case 14:
 				// This button gets a click handler but is not stored in a field, unlike the button
 				// in case 16.
-				global::ne.bgd((global::System.Windows.Controls.Button)target, new global::System.Windows.RoutedEventHandler(this.ChangeIconClick));
+				((global::System.Windows.Controls.Button)target).Click += new global::System.Windows.RoutedEventHandler(this.ChangeIconClick);
 				return;
 			case 15:
 				this.iconImage = (global::System.Windows.Controls.Image)target;
 				// Clicking the icon image opens the same chooser as the buttons.
-				global::ps.blb(this.iconImage, new global::System.Windows.Input.MouseButtonEventHandler(this.ChangeIconClick));
+				this.iconImage.MouseLeftButtonUp += new global::System.Windows.Input.MouseButtonEventHandler(this.ChangeIconClick);
 				return;
 			case 16:
 				this.changeIconButton = (global::System.Windows.Controls.Button)target;
-				global::ne.bgd(this.changeIconButton, new global::System.Windows.RoutedEventHandler(this.ChangeIconClick));
+				this.changeIconButton.Click += new global::System.Windows.RoutedEventHandler(this.ChangeIconClick);
 				return;
 			case 17:
 				this.urlBox = (global::System.Windows.Controls.TextBox)target;
@@ -811,17 +810,17 @@ namespace Launcher
 				return;
 			case 19:
 				this.splashPathBox = (global::System.Windows.Controls.TextBox)target;
-				global::pk.bkj(this.splashPathBox, new global::System.Windows.Input.MouseButtonEventHandler(this.SplashPathClick));
+				this.splashPathBox.PreviewMouseLeftButtonDown += new global::System.Windows.Input.MouseButtonEventHandler(this.SplashPathClick);
 				return;
 			case 20:
 				this.autoStartCheckBox = (global::System.Windows.Controls.CheckBox)target;
 				return;
 			case 21:
-				global::pn.bkp((global::System.Windows.Documents.Hyperlink)target, new global::System.Windows.RoutedEventHandler(this.OpenLinkClick));
+				((global::System.Windows.Documents.Hyperlink)target).Click += new global::System.Windows.RoutedEventHandler(this.OpenLinkClick);
 				return;
 			case 22:
 				this.packButton = (global::System.Windows.Controls.Button)target;
-				global::ne.bgd(this.packButton, new global::System.Windows.RoutedEventHandler(this.StartPackClick));
+				this.packButton.Click += new global::System.Windows.RoutedEventHandler(this.StartPackClick);
 				return;
 			default:
 				// An unknown id sets contentLoaded from a table value instead of throwing.
@@ -853,65 +852,65 @@ namespace Launcher
 		{
 			// Progress is hidden on the UI thread before the error is handled, so the dialog never
 			// stays open behind the message.
-			global::gz.aue(global::tw.btl(global::tt.bte()), new global::System.Action(this.HideProgressAfterError));
-			string error = global::ue.bub((global::Launcher.ErrorMessageEventArgs)e);
+			global::System.Windows.Application.Current.Dispatcher.BeginInvoke(new global::System.Action(this.HideProgressAfterError));
+			string error = ((global::Launcher.ErrorMessageEventArgs)e).ErrorMessage;
 			if (!this.HandleKnownError(error))
 			{
 				// The running job is stopped before the text is extended and reported.
 				this.launcherClient.Stop();
 				// Adds a hint to the text when it contains certain table strings. Both checks can
 				// apply, and their results add up.
-				if (global::se.bqb(error, global::Launcher.ResourceTable.yw(4355)))
+				if (error.Contains(global::Launcher.ResourceTable.yw(4355)))
 				{
-					error = global::eg.aou(error, global::Launcher.ResourceTable.yw(4426));
+					error = error + global::Launcher.ResourceTable.yw(4426);
 				}
-				if (global::se.bqb(error, global::Launcher.ResourceTable.yw(4503)))
+				if (error.Contains(global::Launcher.ResourceTable.yw(4503)))
 				{
-					error = global::eg.aou(error, global::Launcher.ResourceTable.yw(4536));
+					error = error + global::Launcher.ResourceTable.yw(4536);
 				}
-				global::System.Collections.Generic.Dictionary<string, string> properties = global::pu.blf();
-				global::qb.blt(properties, global::Launcher.ResourceTable.yw(4672), error);
+				global::System.Collections.Generic.Dictionary<string, string> properties = new global::System.Collections.Generic.Dictionary<string, string>();
+				properties[global::Launcher.ResourceTable.yw(4672)] = error;
 				// The error is sent to telemetry with its text as a property, before the user sees
 				// it.
-				global::pg.bkb(this.telemetryClient, global::Launcher.ResourceTable.yw(4687), (global::Microsoft.ApplicationInsights.DataContracts.SeverityLevel)global::Launcher.StringTable.yk(748), properties);
-				global::Launcher.InstanceHolder28.alj(global::eg.aou(global::Launcher.ResourceTable.yw(4712), error));
+				this.telemetryClient.TrackTrace(global::Launcher.ResourceTable.yw(4687), (global::Microsoft.ApplicationInsights.DataContracts.SeverityLevel)global::Launcher.StringTable.yk(748), properties);
+				global::System.Windows.MessageBox.Show(global::Launcher.ResourceTable.yw(4712) + error);
 			}
 		}
 
 		private void HideProgressAfterError()
 		{
 			this.progressDialog.ResetProgress();
-			global::dw.aoa(this.contentPanel, (global::System.Windows.Visibility)global::Launcher.StringTable.yk(752));
+			this.contentPanel.Visibility = (global::System.Windows.Visibility)global::Launcher.StringTable.yk(752);
 		}
 
 		private void OnApkReady(object sender, global::System.EventArgs e)
 		{
-			global::gz.aue(global::tw.btl(global::tt.bte()), new global::System.Action(this.HideProgressAfterSuccess));
+			global::System.Windows.Application.Current.Dispatcher.BeginInvoke(new global::System.Action(this.HideProgressAfterSuccess));
 			// Offers the follow-up action only when the check on the client's package path passes.
 			// Otherwise a fixed message is shown.
-			if (global::Launcher.InstanceHolder04.ajj(global::pp.bku(this.launcherClient)))
+			if (global::System.IO.File.Exists(this.launcherClient.ApkPath))
 			{
-				if ((int)global::Launcher.InstanceHolder01.ajc(global::Launcher.ResourceTable.yw(4723), global::Launcher.ResourceTable.yw(4750), (global::System.Windows.MessageBoxButton)global::Launcher.StringTable.yk(756)) == global::Launcher.StringTable.yk(760))
+				if ((int)global::System.Windows.MessageBox.Show(global::Launcher.ResourceTable.yw(4723), global::Launcher.ResourceTable.yw(4750), (global::System.Windows.MessageBoxButton)global::Launcher.StringTable.yk(756)) == global::Launcher.StringTable.yk(760))
 				{
-					global::sp.bqw(global::Launcher.ResourceTable.yw(4759), global::eg.aou(global::Launcher.ResourceTable.yw(4784), global::pp.bku(this.launcherClient)));
+					global::System.Diagnostics.Process.Start(global::Launcher.ResourceTable.yw(4759), global::Launcher.ResourceTable.yw(4784) + this.launcherClient.ApkPath);
 				}
 			}
 			else
 			{
-				global::Launcher.InstanceHolder28.alj(global::Launcher.ResourceTable.yw(4801));
+				global::System.Windows.MessageBox.Show(global::Launcher.ResourceTable.yw(4801));
 			}
 		}
 
 		private void HideProgressAfterSuccess()
 		{
 			this.progressDialog.ResetProgress();
-			global::dw.aoa(this.contentPanel, (global::System.Windows.Visibility)global::Launcher.StringTable.yk(764));
+			this.contentPanel.Visibility = (global::System.Windows.Visibility)global::Launcher.StringTable.yk(764);
 		}
 
 		private void HideProgressOnComplete()
 		{
 			this.progressDialog.ResetProgress();
-			global::dw.aoa(this.contentPanel, (global::System.Windows.Visibility)global::Launcher.StringTable.yk(768));
+			this.contentPanel.Visibility = (global::System.Windows.Visibility)global::Launcher.StringTable.yk(768);
 		}
 
 		private void HideProgress()
@@ -974,16 +973,16 @@ namespace Launcher
 			internal void OnHomePageRequested(object sender, global::System.EventArgs e)
 			{
 				global::Launcher.HomePageEventArgs args = (global::Launcher.HomePageEventArgs)e;
-				string homePageUrl = global::fz.ase(args);
-				if ((int)global::Launcher.InstanceHolder01.ajc(global::Launcher.InstanceHolder24.ala(args), global::Launcher.ResourceTable.yw(8316), (global::System.Windows.MessageBoxButton)global::Launcher.StringTable.yk(1460)) == global::Launcher.StringTable.yk(1464) && !global::mf.beg(homePageUrl))
+				string homePageUrl = args.HomePageUrl;
+				if ((int)global::System.Windows.MessageBox.Show(args.Message, global::Launcher.ResourceTable.yw(8316), (global::System.Windows.MessageBoxButton)global::Launcher.StringTable.yk(1460)) == global::Launcher.StringTable.yk(1464) && !string.IsNullOrEmpty(homePageUrl))
 				{
-					global::eo.apk(homePageUrl);
+					global::System.Diagnostics.Process.Start(homePageUrl);
 				}
 			}
 
 			internal void Exit()
 			{
-				global::lh.bcm(global::tt.bte());
+				global::System.Windows.Application.Current.Shutdown();
 			}
 
 			internal void OnPathBoxClick(object sender, global::System.Windows.Input.MouseButtonEventArgs e)

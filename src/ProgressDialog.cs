@@ -15,11 +15,11 @@ namespace Launcher
 	public sealed partial class ProgressDialog : global::System.Windows.Window
 	{
 		/// <summary>
-		/// All setup is delegated to one call that receives this window.
+		/// All setup is done by InitializeComponent.
 		/// </summary>
 		public ProgressDialog()
 		{
-			global::qz.bnq(this);
+			this.InitializeComponent();
 		}
 
 		/// <summary>
@@ -28,19 +28,19 @@ namespace Launcher
 		/// </summary>
 		public void ResetProgress()
 		{
-			global::mh.bek(this);
-			global::ee.aoq(this.statusText, "");
-			global::hx.avy(this.progressIndicator, global::Launcher.StringTable.yn(576));
+			this.Hide();
+			this.statusText.Text = "";
+			this.progressIndicator.Value = global::Launcher.StringTable.yn(576);
 		}
 
 		/// <summary>
-		/// Unlike ResetProgress, this skips the first call on the dialog itself and only clears the
-		/// text and sets the indicator.
+		/// Unlike ResetProgress, this does not hide the dialog; it only clears the text and sets the
+		/// indicator.
 		/// </summary>
 		public void StartProgress()
 		{
-			global::ee.aoq(this.statusText, "");
-			global::hx.avy(this.progressIndicator, global::Launcher.StringTable.yn(584));
+			this.statusText.Text = "";
+			this.progressIndicator.Value = global::Launcher.StringTable.yn(584);
 		}
 	}
 }

@@ -26,10 +26,9 @@ namespace Launcher
 		/// </param>
 		public ProgressEventArgs(string message, int? percentage)
 		{
-			// Fields are set through outside helpers, not the property setters. Both arguments are
-			// stored as given, null included.
-			global::lv.bdn(this, message);
-			global::Launcher.InstanceHolder36.alz(this, percentage);
+			// Both arguments are stored as given, null included.
+			this.Message = message;
+			this.Percentage = percentage;
 		}
 
 		/// <summary>

@@ -5,7 +5,7 @@ namespace Launcher
 		public RegisterWindow()
 		{
 			// All window setup is delegated to this one call.
-			global::rt.bpf(this);
+			this.InitializeComponent();
 		}
 	}
 }

@@ -31,8 +31,8 @@ namespace Launcher
 		{
 			// The constructor takes the version first, in the opposite order to the field
 			// declarations. Callers must keep that order.
-			global::mt.bfi(this, newVersion);
-			global::gm.atd(this, downloadUrl);
+			this.NewVersion = newVersion;
+			this.DownloadUrl = downloadUrl;
 		}
 
 		/// <summary>
