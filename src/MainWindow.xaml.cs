@@ -71,7 +71,7 @@ namespace Launcher
 		private static string DefaultPackageName;
 
 		/// <summary>
-		/// Declared but never read in the code shown here.
+		/// Declared but never read.
 		/// </summary>
 		private static string IKEY;
 
